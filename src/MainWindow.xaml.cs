@@ -40,7 +40,9 @@ namespace GridViewMask
             //Delete Rows
             var gridItems = (RadGridViewApplication.ItemsSource as ObservableCollection<DataItem>)
                 .Where(x => !x.Checked);
-            RadGridViewApplication.ItemsSource = new ObservableCollection<DataItem>(gridItems);
+            var vm = (MainViewModel)DataContext;
+            RadGridViewApplication.ItemsSource = vm.Items = new ObservableCollection<DataItem>(gridItems);
+            vm.AreThereAnyCheckedItems = false;
 
         }
     }
